@@ -175,6 +175,8 @@ namespace _3D8_Win
                 catch (Exception ex)
                 {
                     MessageBox.Show(ex.Message);
+                    cbbCom.Enabled = true;
+                    btnConnect.Text = "Connect";
                 }
             }
             else

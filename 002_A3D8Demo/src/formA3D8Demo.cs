@@ -76,6 +76,10 @@ namespace A3D8Demo {
 
                 _sp.config(cbb_com.Text, 57600);
                 _sp.open();
+                if (!_sp.isOpen()) {
+                    cbb_com.Enabled = true;
+                    return;
+                }
                 btn_connect.Text = "Off";
             }
         }
