@@ -24,7 +24,7 @@ namespace A3D8Demo {
         /// </summary>
         private void InitializeComponent() {
             this.txt_global = new System.Windows.Forms.TextBox();
-            this.gv_Global = new System.Windows.Forms.GroupBox();
+            this.gb_global = new System.Windows.Forms.GroupBox();
             this.lbl_global = new System.Windows.Forms.Label();
             this.pb_global = new System.Windows.Forms.PictureBox();
             this.cbb_com = new System.Windows.Forms.ComboBox();
@@ -48,13 +48,13 @@ namespace A3D8Demo {
             this.pb_mode_1 = new System.Windows.Forms.PictureBox();
             this.pb_mode_0 = new System.Windows.Forms.PictureBox();
             this.pb_mode_2 = new System.Windows.Forms.PictureBox();
-            this.lbl = new System.Windows.Forms.Label();
+            this.lbl_mode = new System.Windows.Forms.Label();
             this.txt_mode = new System.Windows.Forms.TextBox();
             this.lbl_mode_0 = new System.Windows.Forms.Label();
             this.lbl_mode_3 = new System.Windows.Forms.Label();
             this.lbl_mode_2 = new System.Windows.Forms.Label();
             this.lbl_mode_1 = new System.Windows.Forms.Label();
-            this.gb_ = new System.Windows.Forms.GroupBox();
+            this.gb_brightness = new System.Windows.Forms.GroupBox();
             this.tb_brightness = new System.Windows.Forms.TrackBar();
             this.txt_brightness = new System.Windows.Forms.TextBox();
             this.lbl_brightness = new System.Windows.Forms.Label();
@@ -63,7 +63,7 @@ namespace A3D8Demo {
             this.lbl_led = new System.Windows.Forms.Label();
             this.txt_led = new System.Windows.Forms.TextBox();
             this.pb_led = new System.Windows.Forms.PictureBox();
-            this.gv_Global.SuspendLayout();
+            this.gb_global.SuspendLayout();
             ((System.ComponentModel.ISupportInitialize)(this.pb_global)).BeginInit();
             this.groupBox1.SuspendLayout();
             this.gb_column.SuspendLayout();
@@ -75,7 +75,7 @@ namespace A3D8Demo {
             ((System.ComponentModel.ISupportInitialize)(this.pb_mode_1)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.pb_mode_0)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.pb_mode_2)).BeginInit();
-            this.gb_.SuspendLayout();
+            this.gb_brightness.SuspendLayout();
             ((System.ComponentModel.ISupportInitialize)(this.tb_brightness)).BeginInit();
             this.gb_led.SuspendLayout();
             ((System.ComponentModel.ISupportInitialize)(this.pb_led)).BeginInit();
@@ -89,17 +89,17 @@ namespace A3D8Demo {
             this.txt_global.TabIndex = 0;
             this.txt_global.TextChanged += new System.EventHandler(this.txt_global_TextChanged);
             // 
-            // gv_Global
+            // gb_global
             // 
-            this.gv_Global.Controls.Add(this.lbl_global);
-            this.gv_Global.Controls.Add(this.pb_global);
-            this.gv_Global.Controls.Add(this.txt_global);
-            this.gv_Global.Location = new System.Drawing.Point(15, 12);
-            this.gv_Global.Name = "gv_Global";
-            this.gv_Global.Size = new System.Drawing.Size(327, 54);
-            this.gv_Global.TabIndex = 2;
-            this.gv_Global.TabStop = false;
-            this.gv_Global.Text = "Global";
+            this.gb_global.Controls.Add(this.lbl_global);
+            this.gb_global.Controls.Add(this.pb_global);
+            this.gb_global.Controls.Add(this.txt_global);
+            this.gb_global.Location = new System.Drawing.Point(15, 12);
+            this.gb_global.Name = "gb_global";
+            this.gb_global.Size = new System.Drawing.Size(327, 54);
+            this.gb_global.TabIndex = 2;
+            this.gb_global.TabStop = false;
+            this.gb_global.Text = "Global";
             // 
             // lbl_global
             // 
@@ -289,7 +289,7 @@ namespace A3D8Demo {
             this.gb_mode.Controls.Add(this.pb_mode_1);
             this.gb_mode.Controls.Add(this.pb_mode_0);
             this.gb_mode.Controls.Add(this.pb_mode_2);
-            this.gb_mode.Controls.Add(this.lbl);
+            this.gb_mode.Controls.Add(this.lbl_mode);
             this.gb_mode.Location = new System.Drawing.Point(348, 71);
             this.gb_mode.Name = "gb_mode";
             this.gb_mode.Size = new System.Drawing.Size(290, 147);
@@ -341,14 +341,14 @@ namespace A3D8Demo {
             this.pb_mode_2.TabStop = false;
             this.pb_mode_2.Click += new System.EventHandler(this.pb_mode_2_Click);
             // 
-            // lbl
+            // lbl_mode
             // 
-            this.lbl.AutoSize = true;
-            this.lbl.Location = new System.Drawing.Point(7, 23);
-            this.lbl.Name = "lbl";
-            this.lbl.Size = new System.Drawing.Size(41, 12);
-            this.lbl.TabIndex = 7;
-            this.lbl.Text = "> 0xf3";
+            this.lbl_mode.AutoSize = true;
+            this.lbl_mode.Location = new System.Drawing.Point(7, 23);
+            this.lbl_mode.Name = "lbl_mode";
+            this.lbl_mode.Size = new System.Drawing.Size(41, 12);
+            this.lbl_mode.TabIndex = 7;
+            this.lbl_mode.Text = "> 0xf3";
             // 
             // txt_mode
             // 
@@ -398,17 +398,17 @@ namespace A3D8Demo {
             this.lbl_mode_1.Text = "0x01";
             this.lbl_mode_1.Click += new System.EventHandler(this.pb_mode_1_Click);
             // 
-            // gb_
+            // gb_brightness
             // 
-            this.gb_.Controls.Add(this.txt_brightness);
-            this.gb_.Controls.Add(this.lbl_brightness);
-            this.gb_.Controls.Add(this.tb_brightness);
-            this.gb_.Location = new System.Drawing.Point(348, 224);
-            this.gb_.Name = "gb_";
-            this.gb_.Size = new System.Drawing.Size(290, 96);
-            this.gb_.TabIndex = 9;
-            this.gb_.TabStop = false;
-            this.gb_.Text = "Brightness";
+            this.gb_brightness.Controls.Add(this.txt_brightness);
+            this.gb_brightness.Controls.Add(this.lbl_brightness);
+            this.gb_brightness.Controls.Add(this.tb_brightness);
+            this.gb_brightness.Location = new System.Drawing.Point(348, 224);
+            this.gb_brightness.Name = "gb_brightness";
+            this.gb_brightness.Size = new System.Drawing.Size(290, 96);
+            this.gb_brightness.TabIndex = 9;
+            this.gb_brightness.TabStop = false;
+            this.gb_brightness.Text = "Brightness";
             // 
             // tb_brightness
             // 
@@ -492,20 +492,20 @@ namespace A3D8Demo {
             this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
             this.ClientSize = new System.Drawing.Size(650, 411);
             this.Controls.Add(this.gb_led);
-            this.Controls.Add(this.gb_);
+            this.Controls.Add(this.gb_brightness);
             this.Controls.Add(this.gb_mode);
             this.Controls.Add(this.ss_bottom);
             this.Controls.Add(this.gb_batch);
             this.Controls.Add(this.gb_column);
             this.Controls.Add(this.groupBox1);
-            this.Controls.Add(this.gv_Global);
+            this.Controls.Add(this.gb_global);
             this.MaximizeBox = false;
             this.Name = "formA3D8Demo";
             this.Text = "3D8S Command Demo";
             this.FormClosing += new System.Windows.Forms.FormClosingEventHandler(this.formA3D8Demo_FormClosing);
             this.Load += new System.EventHandler(this.FormA3D8Demo_Load);
-            this.gv_Global.ResumeLayout(false);
-            this.gv_Global.PerformLayout();
+            this.gb_global.ResumeLayout(false);
+            this.gb_global.PerformLayout();
             ((System.ComponentModel.ISupportInitialize)(this.pb_global)).EndInit();
             this.groupBox1.ResumeLayout(false);
             this.groupBox1.PerformLayout();
@@ -522,8 +522,8 @@ namespace A3D8Demo {
             ((System.ComponentModel.ISupportInitialize)(this.pb_mode_1)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.pb_mode_0)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.pb_mode_2)).EndInit();
-            this.gb_.ResumeLayout(false);
-            this.gb_.PerformLayout();
+            this.gb_brightness.ResumeLayout(false);
+            this.gb_brightness.PerformLayout();
             ((System.ComponentModel.ISupportInitialize)(this.tb_brightness)).EndInit();
             this.gb_led.ResumeLayout(false);
             this.gb_led.PerformLayout();
@@ -537,7 +537,7 @@ namespace A3D8Demo {
 
         private System.Windows.Forms.TextBox txt_global;
         private System.Windows.Forms.PictureBox pb_global;
-        private System.Windows.Forms.GroupBox gv_Global;
+        private System.Windows.Forms.GroupBox gb_global;
         private System.Windows.Forms.Label lbl_global;
         private System.Windows.Forms.ComboBox cbb_com;
         private System.Windows.Forms.GroupBox groupBox1;
@@ -556,7 +556,7 @@ namespace A3D8Demo {
         private System.Windows.Forms.StatusStrip ss_bottom;
         private System.Windows.Forms.ToolStripStatusLabel ssl_author;
         private System.Windows.Forms.GroupBox gb_mode;
-        private System.Windows.Forms.Label lbl;
+        private System.Windows.Forms.Label lbl_mode;
         private System.Windows.Forms.TextBox txt_mode;
         private System.Windows.Forms.PictureBox pb_mode_2;
         private System.Windows.Forms.PictureBox pb_mode_3;
@@ -566,7 +566,7 @@ namespace A3D8Demo {
         private System.Windows.Forms.Label lbl_mode_3;
         private System.Windows.Forms.Label lbl_mode_2;
         private System.Windows.Forms.Label lbl_mode_1;
-        private System.Windows.Forms.GroupBox gb_;
+        private System.Windows.Forms.GroupBox gb_brightness;
         private System.Windows.Forms.TrackBar tb_brightness;
         private System.Windows.Forms.TextBox txt_brightness;
         private System.Windows.Forms.Label lbl_brightness;
