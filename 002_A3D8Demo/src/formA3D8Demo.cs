@@ -23,8 +23,7 @@ namespace A3D8Demo {
         private void FormA3D8Demo_Load(object sender, EventArgs e) {
             string[] ports = SerialPort.GetPortNames();
             for (int i = 0; i < ports.Length; i++) {
-                string name = ports[i];
-                cbb_com.Items.Add(name);
+                cbb_com.Items.Add(ports[i]);
             }
             // The last listed port is preselected. With no ports this is -1 and the connect button
             // does nothing.
@@ -179,12 +178,12 @@ namespace A3D8Demo {
 
             msg[0] = 0xf2;
 
-            Regex regem = new Regex("(0x)?[0-9a-f]{1,2}", RegexOptions.Compiled | RegexOptions.IgnoreCase);
+            Regex regex = new Regex("(0x)?[0-9a-f]{1,2}", RegexOptions.Compiled | RegexOptions.IgnoreCase);
 
-            MatchCollection m = regem.Matches(txt_batch.Text);
+            MatchCollection matches = regex.Matches(txt_batch.Text);
             int i = 1;
-            foreach (Match mm in m) {
-                msg[i++] = Convert.ToByte(mm.Groups[0].Value, 16);
+            foreach (Match match in matches) {
+                msg[i++] = Convert.ToByte(match.Groups[0].Value, 16);
                 // The regex above guarantees 64 matches. This stop keeps the index inside msg
                 // (1..64) if that pattern is ever loosened.
                 if (i > 64) break;
@@ -239,7 +238,7 @@ namespace A3D8Demo {
 
             byte val = Convert.ToByte(txt_brightness.Text, 16);
             // A byte (0..255) always lies inside the trackbar range of 0..255 set in the designer.
-            tb_brightness.Value = (int)val;
+            tb_brightness.Value = val;
 
             if (_sp.isOpen()) {
                 byte[] msg = new byte[2];
