@@ -145,7 +145,7 @@ namespace _3D8_Win
             }
             else if (lblThis.Name == "lblSpot_X")//X View
             {
-                for (int i = 0; i < pSpot_Z.Length; i++)
+                for (int i = 0; i < pSpot_X.Length; i++)
                 {
                     pSpot[i].BackColor = pSpot_X[i].BackColor;
                 }
